@@ -2045,7 +2045,7 @@ public class GameManager : MonoBehaviour{
         }
         if(kontrol2 == "2.10dakikasonra" && karıkaturkontrol == true){
             SendMessageToChat("--------------------------------------------------------------------------------------------------", Message.MessageType.playerMessage,Message.TextAnchor.bilgi);
-            SendMessageToChat("9 Saat Sonra..", Message.MessageType.uyarı,Message.TextAnchor.bilgi);
+            SendMessageToChat("10 Dakika Sonra..", Message.MessageType.uyarı,Message.TextAnchor.bilgi);
             SendMessageToChat("--------------------------------------------------------------------------------------------------", Message.MessageType.playerMessage,Message.TextAnchor.bilgi);
             SendMessageToChat("| "+username+" |", Message.MessageType.info,Message.TextAnchor.konusan);
             StartCoroutine(delayazı(0f,"dosyaların yedeklerinin elinde olduğunu yüklediklerini söyledi şerefsiz herif!"));
@@ -2786,6 +2786,7 @@ public class GameManager : MonoBehaviour{
         newMessage.textObject.color = MessageTypeColor(messageType);
         newMessage.textObject.resizeTextForBestFit = true;
         newMessage.textObject.alignByGeometry = true;
+        newMessage.textObject.alignment = MessageTaraf(mesajtarafı);
 
         // Chat lines are sized 2 points larger than the controls in each width band (27/25, 40/38,
         // 50/48, 65/63).
