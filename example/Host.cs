@@ -41,14 +41,14 @@ public class Host
         switch (words[0])
         {
             case "click" when words.Length > 1:
-                Frame(() => Click(string.Join(" ", words.Skip(1))));
+                Frame(() => Click(words[1]));
                 break;
             case "type" when words.Length > 1:
                 Frame(() => Type(words[1], words.Length > 2 ? words[2] : ""));
                 break;
             case "wait" when words.Length == 2 && float.TryParse(words[1], System.Globalization.NumberStyles.Float,
                 System.Globalization.CultureInfo.InvariantCulture, out var seconds):
-                for (int i = 0; i < Math.Round(seconds / Engine.deltaTime) && !Engine.quitting; i++) Frame(null);
+                for (long frames = (long)Math.Round(seconds / Engine.deltaTime); frames > 0 && !Engine.quitting; frames--) Frame(null);
                 break;
             case "quit":
                 End();

@@ -12,13 +12,15 @@ static class Program
         string prefs = Host.DefaultPrefs;
         for (int i = 0; i < args.Length; i += 2)
         {
-            if (i + 1 < args.Length && args[i] == "--width" && int.TryParse(args[i + 1], out width)) continue;
-            if (i + 1 < args.Length && args[i] == "--prefs") prefs = args[i + 1];
-            else
+            string value = i + 1 < args.Length ? args[i + 1] : null;
+            if (args[i] == "--width" && int.TryParse(value, out width)) continue;
+            if (args[i] == "--prefs" && value != null)
             {
-                Console.Error.WriteLine("usage: example [--width N] [--prefs FILE]");
-                return 2;
+                prefs = value;
+                continue;
             }
+            Console.Error.WriteLine("usage: example [--width N] [--prefs FILE]");
+            return 2;
         }
         var host = new Host(Console.Out, width, prefs);
         host.Run("");

@@ -58,8 +58,7 @@ namespace UnityEngine
             SceneManager.EndOfFrame();
         }
 
-        static bool Runs(MonoBehaviour behaviour) =>
-            behaviour.enabled && !behaviour.destroyed && behaviour.gameObject.activeInHierarchy;
+        static bool Runs(MonoBehaviour behaviour) => behaviour.enabled && behaviour.gameObject.activeInHierarchy;
 
         static void Send(MonoBehaviour behaviour, string message)
         {
@@ -107,8 +106,7 @@ namespace UnityEngine
         }
 
         /// <summary>A coroutine ends when its object is deactivated or destroyed.</summary>
-        internal static void StopInactiveCoroutines() =>
-            coroutines.RemoveAll(c => c.owner.destroyed || !c.owner.gameObject.activeInHierarchy);
+        internal static void StopInactiveCoroutines() => coroutines.RemoveAll(c => !c.owner.gameObject.activeInHierarchy);
 
         internal static void StopAllCoroutines() => coroutines.Clear();
     }

@@ -9,22 +9,17 @@ namespace UnityEngine
     public class Object
     {
         string objectName;
-        internal bool destroyed;
 
         public virtual string name { get => objectName; set => objectName = value; }
 
-        /// <summary>Removes a GameObject with its children from the hierarchy, or a component from its object.</summary>
+        /// <summary>Removes a GameObject with its children from the hierarchy.</summary>
         public static void Destroy(Object obj)
         {
             if (obj is GameObject go)
             {
                 go.transform.SetParent(null);
-                go.MarkDestroyed();
-            }
-            else if (obj is Component component && !(component is Transform))
-            {
-                component.gameObject.components.Remove(component);
-                component.destroyed = true;
+                go.destroyed = true;
+                Engine.StopInactiveCoroutines();
             }
         }
 
@@ -36,8 +31,8 @@ namespace UnityEngine
             foreach (var component in original.components)
                 if (!(component is Transform))
                     copy.components.Add(component.CloneFor(copy));
-            for (int i = 0; i < original.transform.childCount; i++)
-                Instantiate(original.transform.GetChild(i).gameObject, copy.transform);
+            foreach (Transform child in original.transform)
+                Instantiate(child.gameObject, copy.transform);
             copy.transform.SetParent(parent);
             return copy;
         }
@@ -46,6 +41,7 @@ namespace UnityEngine
     public class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
+        internal bool destroyed;
         bool active = true;
 
         public GameObject(string name)
@@ -82,14 +78,6 @@ namespace UnityEngine
         }
 
         internal IEnumerable<Component> Components() => components.ToArray();
-
-        internal void MarkDestroyed()
-        {
-            destroyed = true;
-            foreach (var component in components) component.destroyed = true;
-            foreach (Transform child in transform) child.gameObject.MarkDestroyed();
-            Engine.StopInactiveCoroutines();
-        }
     }
 
     public class Component : Object
@@ -113,9 +101,6 @@ namespace UnityEngine
         readonly List<Transform> children = new List<Transform>();
 
         public Transform parent { get; private set; }
-        public int childCount => children.Count;
-
-        public Transform GetChild(int index) => children[index];
 
         public void SetParent(Transform newParent)
         {

@@ -12,7 +12,6 @@ namespace UnityEngine.SceneManagement
         internal GameObject root;
 
         public string name { get; internal set; }
-        public int buildIndex { get; internal set; }
 
         public GameObject[] GetRootGameObjects() => root == null ? new GameObject[0] : new[] { root };
     }
@@ -43,23 +42,19 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
             loading = new AsyncOperation();
-            pending = null;
             loadingIndex = sceneBuildIndex;
             return loading;
         }
 
-        internal static IEnumerable<MonoBehaviour> Behaviours()
+        internal static IEnumerable<MonoBehaviour> Behaviours() =>
+            active.root == null ? Enumerable.Empty<MonoBehaviour>() : Behaviours(active.root);
+
+        static IEnumerable<MonoBehaviour> Behaviours(GameObject node)
         {
-            if (active.root == null) yield break;
-            var stack = new Stack<Transform>();
-            stack.Push(active.root.transform);
-            while (stack.Count > 0)
-            {
-                var node = stack.Pop();
-                foreach (var component in node.gameObject.Components())
-                    if (component is MonoBehaviour behaviour) yield return behaviour;
-                for (int i = node.childCount - 1; i >= 0; i--) stack.Push(node.GetChild(i));
-            }
+            foreach (var component in node.Components())
+                if (component is MonoBehaviour behaviour) yield return behaviour;
+            foreach (Transform child in node.transform)
+                foreach (var behaviour in Behaviours(child.gameObject)) yield return behaviour;
         }
 
         internal static void EndOfFrame()
@@ -87,7 +82,7 @@ namespace UnityEngine.SceneManagement
         {
             Engine.StopAllCoroutines();
             if (active.root != null) Object.Destroy(active.root);
-            active = new Scene { name = scenes[index].name, buildIndex = index };
+            active = new Scene { name = scenes[index].name };
             active.root = scenes[index].build();
         }
 
