@@ -136,7 +136,7 @@ namespace UnityEngine
 
     public class AsyncOperation
     {
-        internal int frames;
+        internal int scene, frames;
 
         public bool isDone { get; internal set; }
         public float progress { get; internal set; }

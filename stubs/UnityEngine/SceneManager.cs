@@ -22,7 +22,6 @@ namespace UnityEngine.SceneManagement
         static Scene active;
         static int? pending;
         static AsyncOperation loading;
-        static int loadingIndex;
 
         /// <summary>Host side: adds a scene to the build, at the next build index.</summary>
         public static void AddScene(string name, Func<GameObject> build) => scenes.Add((name, build));
@@ -41,8 +40,7 @@ namespace UnityEngine.SceneManagement
         /// <summary>The progress rises over three frames; the scene switches at the end of the fourth.</summary>
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
-            loading = new AsyncOperation();
-            loadingIndex = sceneBuildIndex;
+            loading = new AsyncOperation { scene = sceneBuildIndex };
             return loading;
         }
 
@@ -67,8 +65,8 @@ namespace UnityEngine.SceneManagement
                 {
                     loading.progress = 1f;
                     loading.isDone = true;
+                    pending = loading.scene;
                     loading = null;
-                    pending = loadingIndex;
                 }
             }
             if (pending is int index)
