@@ -34,6 +34,8 @@ public class Host
 
     public string Scene => SceneManager.GetActiveScene().name;
 
+    static GameObject Root => SceneManager.GetActiveScene().GetRootGameObjects().FirstOrDefault();
+
     /// <summary>Runs one command and prints the screen; false once the program has ended.</summary>
     public bool Run(string line)
     {
@@ -72,7 +74,7 @@ public class Host
     public void End() => PlayerPrefs.Save();
 
     /// <summary>The first object of that name in the open scene, shown or hidden.</summary>
-    public GameObject Find(string name) => Find(SceneManager.GetActiveScene().GetRootGameObjects().First(), name);
+    public GameObject Find(string name) => Find(Root, name);
 
     public static GameObject Find(GameObject node, string name)
     {
@@ -88,9 +90,9 @@ public class Host
     /// <summary>A frame, and one more when the scene changed in it, so the new scene has started.</summary>
     void Frame(Action input)
     {
-        var scene = SceneManager.GetActiveScene().GetRootGameObjects().FirstOrDefault();
+        var scene = Root;
         Engine.Frame(input);
-        if (SceneManager.GetActiveScene().GetRootGameObjects().FirstOrDefault() != scene) Engine.Frame();
+        if (Root != scene) Engine.Frame();
     }
 
     void Click(string name)
@@ -111,7 +113,7 @@ public class Host
     void Print()
     {
         output.WriteLine("[" + Scene + "]");
-        foreach (Transform child in SceneManager.GetActiveScene().GetRootGameObjects().First().transform) Print(child.gameObject, 1);
+        foreach (Transform child in Root.transform) Print(child.gameObject, 1);
     }
 
     void Print(GameObject node, int depth)

@@ -31,7 +31,7 @@ sealed class Play : IDisposable
     public bool Do(params string[] commands) => commands.All(Host.Run);
 
     public bool Shown(string name) => Host.Find(name)?.activeInHierarchy == true;
-    public Text Text(string name) => Host.Find(name).GetComponent<Text>();
+    public Text Text(string name) => Get<Text>(name);
     public T Get<T>(string name) => Host.Find(name).GetComponent<T>();
     public int Printed(string line) => Screen.ToString().Split('\n').Count(l => l.TrimEnd() == line);
 
