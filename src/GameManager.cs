@@ -2262,8 +2262,8 @@ public class GameManager : MonoBehaviour{
             button1.enabled = false;
             button2.enabled = false;
             tıklandı = false;
-            // This path keeps whatever texture the comic panel already has; only the delays and
-            // the time-skip key are set.
+        RawImage resimId = karikaturpanel.GetComponent<RawImage>();
+        resimId.texture = geçişresimler[9];
             StartCoroutine(resimdelay(12f));
             StartCoroutine(resimdelaykapat(18f));
             kontrol2 = "11saatsonra";
