@@ -47,8 +47,9 @@ public class gecisreklami : MonoBehaviour
             reklamObjesi.Destroy();
         }
         reklamObjesi = new InterstitialAd("YOUR_AD_UNIT_ID");
-        // Closing an ad loads the next one, so the next request finds one loading or ready.
+        // Closing an ad, or failing to load one, loads the next, so a request finds one loading or ready.
         reklamObjesi.OnAdClosed += YeniReklamAl;
+        reklamObjesi.OnAdFailedToLoad += YeniReklamAl;
 
         AdRequest request = new AdRequest.Builder().Build();
         reklamObjesi.LoadAd(request);

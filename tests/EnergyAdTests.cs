@@ -1,3 +1,4 @@
+using GoogleMobileAds.Api;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -81,9 +82,12 @@ public class EnergyAdTests
         Assert.Equal(0, PlayerPrefs.GetInt("reklamenerjisi"));
     }
 
-    [Fact]
-    public void EachComicShowsOneInterstitial()
+    [Theory]
+    [InlineData(0)]
+    [InlineData(1)] // the first interstitial fails to load, as with no network at the start
+    public void EachComicShowsOneInterstitial(int failingLoads)
     {
+        InterstitialAd.failingLoads = failingLoads;
         using var play = new Play(Play.Save("pekala tüm dosyaları sildim", 80));
         play.Do("click devamEtButton", "wait 1", "wait 2", "wait 17");
         Assert.Equal(0, play.Printed("ad: interstitial shown"));

@@ -76,11 +76,24 @@ namespace GoogleMobileAds.Api
         {
         }
 
+        /// <summary>Loads that fail before one succeeds, as with no network; none unless a test sets it.</summary>
+        public static int failingLoads;
+
         public event EventHandler<EventArgs> OnAdClosed;
+        public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
 
         public bool IsLoaded() => loaded;
 
-        public void LoadAd(AdRequest request) => loaded = true;
+        public void LoadAd(AdRequest request)
+        {
+            if (failingLoads > 0)
+            {
+                failingLoads--;
+                OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs());
+                return;
+            }
+            loaded = true;
+        }
 
         public void Show()
         {
