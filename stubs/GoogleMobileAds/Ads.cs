@@ -1,6 +1,7 @@
 // Stand-in for the Google Mobile Ads Unity plugin's API: not the plugin's code, and no ad network
-// is reached. LoadAd makes an ad ready at once; Show prints one line on the host's screen and raises
-// the events that an ad watched to the end raises, after which the ad is no longer ready.
+// is reached. LoadAd makes an ad ready at once (an interstitial's load fails while a test asks it
+// to); Show prints one line on the host's screen and raises the events that an ad watched to the
+// end raises, after which the ad is no longer ready.
 using System;
 using UnityEngine;
 
