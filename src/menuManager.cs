@@ -82,9 +82,8 @@ public class menuManager : MonoBehaviour
         if (PlayerPrefs.HasKey("save2"))
         {
             devamEtButton.enabled = true;
-            Text textim = devamet_Text.GetComponent<Text>();
             // The text turns white only when a save exists and is never changed back here.
-            textim.color = Color.white;
+            devamet_Text.color = Color.white;
         }
         else
         {
