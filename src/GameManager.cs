@@ -720,7 +720,7 @@ public class GameManager : MonoBehaviour{
         
         
         // Two "see you tomorrow" lines differ only by the final period. With the period, the time
-        // skip leads to "9saatsonra"; without it (at 627), to "2.9saatsonra".
+        // skip leads to "9saatsonra"; without it (below), to "2.9saatsonra".
         if(yazılcakyazı == "Yarın görüşmek üzere kamos."){
             button1.enabled = false;
             button2.enabled = false;
@@ -1376,10 +1376,8 @@ public class GameManager : MonoBehaviour{
             PlayerPrefs.SetString("save2",kontrol);
             PlayerPrefs.SetInt("enerji",enerji);
         }
-        // The right-hand test uses the non-short-circuit & rather than &&. With bools the result
-        // is the same.
         if(kontrol == "haklısın dinlenmende fayda var nede olsa artık birlikteyiz." && tıklandı == true
-        || kontrol == "iyi geceler." & tıklandı == true){
+        || kontrol == "iyi geceler." && tıklandı == true){
             cevap1.text = "...";
             cevap2.text = "...";
             RawImage resimId = karikaturpanel.GetComponent<RawImage>();
@@ -1875,8 +1873,8 @@ public class GameManager : MonoBehaviour{
             SendMessageToChat("| "+username+" |", Message.MessageType.info,Message.TextAnchor.konusan);
             StartCoroutine(delayazı(0f,"hahahaha çok iyiymiş bu fikir çok sevdim bunu"));
             StartCoroutine(delayazı(6f,"sahte siparişleri göndermeye çalışsın bakalım anlayınca yüzünün halini görmek isterdim"));
-            // The branch at 1718 and this one test the same reply, but only the first match runs:
-            // it sets tıklandı to false, so this one is skipped.
+            // A later branch tests the same reply, but only this first match runs: it sets
+            // tıklandı to false, so that one is skipped.
             cevap1.text = "...";
             cevap2.text = "...";
             button1.enabled = false;
