@@ -43,7 +43,7 @@ public class loadManager : MonoBehaviour
             ayarlarButton.gameObject.SetActive(false);
             cıkısButton.gameObject.SetActive(false);
             hakkımızdaButton.gameObject.SetActive(false);
-            kamoslogo.gameObject.SetActive(false);
+            kamoslogo.SetActive(false);
             loadingPanel.SetActive(true);
             StartCoroutine(startLoading(level));
             // Default settings for a fresh game, all switched on.
@@ -66,7 +66,7 @@ public class loadManager : MonoBehaviour
             ayarlarButton.gameObject.SetActive(false);
             cıkısButton.gameObject.SetActive(false);
             hakkımızdaButton.gameObject.SetActive(false);
-            kamoslogo.gameObject.SetActive(false);
+            kamoslogo.SetActive(false);
             loadingPanel.SetActive(true);
             // Set before loading so the next scene can tell a continued game from a new one.
             PlayerPrefs.SetInt("devam", 1);
