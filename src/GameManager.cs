@@ -158,14 +158,12 @@ public class GameManager : MonoBehaviour{
     /// </summary>
     IEnumerator buttonyan(float Time,Button buton,Color renk){
         yield return new WaitForSeconds(Time);
-        Image color = buton.GetComponent<Image>();
-        color.color = renk;
+        buton.GetComponent<Image>().color = renk;
         StartCoroutine(buttonson(0.8f,button4,Color.green));
     }
     IEnumerator buttonson(float Time,Button buton,Color renk){
         yield return new WaitForSeconds(Time);
-        Image color = buton.GetComponent<Image>();
-        color.color = renk;
+        buton.GetComponent<Image>().color = renk;
     }
     //geçişresimlerdelay
     IEnumerator resimdelaykapat(float Time){
